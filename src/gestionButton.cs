@@ -16,7 +16,7 @@ public class gestionButton : MonoBehaviour
         // Only objects tagged "loading" drive the progress bar.
         if (this.tag == "loading")
         {
-            StartCoroutine(sliderlo());
+            StartCoroutine(fillslider());
         }
     }
     public void startbutton()
@@ -43,7 +43,7 @@ public class gestionButton : MonoBehaviour
         Application.Quit();
     }
 
-    IEnumerator sliderlo()
+    IEnumerator fillslider()
     {
         // Adds 0.01 each second, so filling from 0 takes about 100 seconds.
         sliderloding.value += 0.01f;
@@ -52,7 +52,7 @@ public class gestionButton : MonoBehaviour
         // maximum.
         if (sliderloding.value != 1)
         {
-            StartCoroutine(sliderlo());
+            StartCoroutine(fillslider());
         }
         else if (sliderloding.value == 1)
         {
